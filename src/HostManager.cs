@@ -23,8 +23,7 @@ namespace HostManager
 			string[] subFiles = Directory.GetFiles(directory);
 			for(int i = 0; i < subFiles.Length; i ++)
 			{
-				string tmpFileName = subFiles[i].ToLower();
-				if(tmpFileName.IndexOf(fileName) != -1)
+				if(subFiles[i].ToLower().IndexOf(fileName) != -1)
 				{
 					files.Add(subFiles[i]);
 				}
