@@ -33,8 +33,7 @@ namespace HostManager
 			{
 				// The recursive call passes the already-lowercased text, so lowering it again
 				// changes nothing.
-				ArrayList tmpFiles = SearchFiles(dirs[i],fileName);
-				files.AddRange(tmpFiles);
+				files.AddRange(SearchFiles(dirs[i],fileName));
 			}
 			return files;
 		}
